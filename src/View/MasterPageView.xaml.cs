@@ -9,7 +9,7 @@ namespace DalveDex.View
         public MasterPageView()
         {
             // These bar colours apply to every page pushed onto this stack.
-            NavigationPage nav = new NavigationPage(new WebView())
+            NavigationPage nav = new NavigationPage(new ContentPage { Content = new WebView() })
             {
                 BarBackgroundColor = Color.FromHex("#2F4495"),
                 BarTextColor = Color.White

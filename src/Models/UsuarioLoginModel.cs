@@ -1,0 +1,7 @@
+namespace DalveDex.Models
+{
+    public class UsuarioLoginModel
+    {
+        public string Usuario { get; set; }
+    }
+}
