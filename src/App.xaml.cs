@@ -44,12 +44,18 @@ namespace DalveDex
             if (MainPage.GetType() == typeof(MasterPageView))
             {
                 await _popupManager.LoadingPopup("Carregando...");
-                CheckLogin();
+                try
+                {
+                    await CheckLogin();
+                }
+                catch
+                {
+                }
                 _popupManager.ClosePopup();
             }
         }
 
-        private async void CheckLogin()
+        private async System.Threading.Tasks.Task CheckLogin()
         {
             var res = await _httpClientHelper.ValidarSession();
             // A result of 0 sends the user back to user selection and clears the session.

@@ -21,7 +21,6 @@ while (Console.ReadLine() is string linha)
     }
     else
     {
-        app.SendSleep();
         app.SendResume();
     }
     System.Threading.Thread.Sleep(1000);
@@ -30,19 +29,12 @@ while (Console.ReadLine() is string linha)
 
 public class Plataforma : DispatchProxy, ISystemResourcesProvider
 {
-    protected override object Invoke(MethodInfo metodo, object[] args)
+    protected override object Invoke(MethodInfo metodo, object[] args) => metodo.Name switch
     {
-        return metodo.Name switch
-        {
-            "GetAssemblies" => AppDomain.CurrentDomain.GetAssemblies(),
-            "get_RequestedTheme" => OSAppTheme.Light,
-            "get_IsInvokeRequired" => false,
-            _ => throw new NotSupportedException(metodo.Name)
-        };
-    }
+        "GetAssemblies" => AppDomain.CurrentDomain.GetAssemblies(),
+        "get_RequestedTheme" => OSAppTheme.Light,
+        _ => throw new NotSupportedException(metodo.Name)
+    };
 
-    public IResourceDictionary GetSystemResources()
-    {
-        return new ResourceDictionary();
-    }
+    public IResourceDictionary GetSystemResources() => new ResourceDictionary();
 }
