@@ -1,7 +1,6 @@
 using DalveDex.Helpers;
 using DalveDex.Models;
 using DalveDex.View;
-using SQLite;
 using System;
 using XFComponents.Ext;
 using Xamarin.Forms;
@@ -25,7 +24,7 @@ namespace DalveDex
 
         private void StartDatabases()
         {
-            DatabaseHelper.GetConnection().CreateTable<UsuarioLoginModel>(CreateFlags.None);
+            DatabaseHelper.GetConnection().CreateTable<UsuarioLoginModel>();
         }
 
         protected override void OnStart()
