@@ -58,7 +58,7 @@ namespace DalveDex
         {
             var res = await _httpClientHelper.ValidarSession();
             // A result of 0 sends the user back to user selection and clears the session.
-            if (res.Equals(0))
+            if (res == 0)
             {
                 MainPage = new SelecionarUsuario();
                 _httpClientHelper.Session = "";
