@@ -2,6 +2,7 @@ using DalveDex.Helpers;
 using DalveDex.Models;
 using DalveDex.View;
 using System;
+using System.Threading.Tasks;
 using XFComponents.Ext;
 using Xamarin.Forms;
 
@@ -54,7 +55,7 @@ namespace DalveDex
             }
         }
 
-        private async System.Threading.Tasks.Task CheckLogin()
+        private async Task CheckLogin()
         {
             var res = await _httpClientHelper.ValidarSession();
             // A result of 0 sends the user back to user selection and clears the session.
